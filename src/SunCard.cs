@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnboundLib;
+using UnboundLib.Cards;
+using Photon.Pun;
+using ModsPlus;
+using ForceGravity;
+
+/// <summary>
+/// Taking this card also attaches a SunHandler component to the player who picked it.
+/// </summary>
+public class SunCard : CustomEffectCard<SunHandler>
+{
+        public override CardDetails Details
+        {
+                get
+                {
+                        return new CardDetails
+                        {
+                                Title = "The Sun",
+                                ModName = "Arcana"
+                        };
+                }
+        }
+
+        public override void SetupCard(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers)
+        {
+                // One pick per player, so this card never gives a player a second SunHandler.
+                cardInfo.allowMultiple = false;
+        }
+
+}
