@@ -1,0 +1,2 @@
+// Stand-in for Sonigon: the mod names this namespace and uses nothing in it.
+namespace Sonigon;
